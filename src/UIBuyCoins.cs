@@ -72,7 +72,6 @@ public class UIBuyCoins : MonoBehaviour {
 	}
 	private void refreshGoldLabel(int num)
 	{
-		Gameinfo.m_gameinfo.SaveMoney (num);
 		UILabel params_goldLabel=UIEvent.m_UIevent.UI_arr[2].transform.Find("Sprite_Gold/Label_GoldNum").GetComponent<UILabel>();
 		params_goldLabel.text=""+(Gameinfo.m_gameinfo.LoadMoney());
 	}
