@@ -25,18 +25,19 @@ namespace UnityEngine {
 	}
 
 	public class Transform : Component {
-		public Transform parent;
+		List<Transform> children = new List<Transform> ();
+		Transform up;
+		public Transform parent { get { return up; } set { up = value; value.children.Add (this); } }
 		public Transform Find (string path)
 		{
 			Transform found = this;
 			foreach (string name in path.Split ('/'))
-				found = GameObject.all.FirstOrDefault (o => found != null && o.transform.parent == found && o.name == name)?.transform;
+				found = found?.children.Find (t => t.gameObject.name == name);
 			return found;
 		}
 	}
 
 	public class GameObject {
-		internal static List<GameObject> all = new List<GameObject> ();
 		List<Component> components = new List<Component> ();
 		public string name;
 		public bool activeSelf = true;
@@ -46,7 +47,6 @@ namespace UnityEngine {
 		{
 			this.name = name;
 			transform = AddComponent<Transform> ();
-			all.Add (this);
 		}
 		public void SetActive (bool value)
 		{
