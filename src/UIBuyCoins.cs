@@ -146,48 +146,48 @@ public class UIBuyCoins : MonoBehaviour {
 
 	void message(string str)
 	{
-        int mStollen = int.Parse(str);
-        switch (mStollen)
+        int id = int.Parse(str);
+        switch (id)
 		{
 		case 1:
-            Gameinfo.m_gameinfo.SaveMoney(golds[mStollen - 1]);
-            refreshGoldLabel(golds[mStollen - 1]);
+            Gameinfo.m_gameinfo.SaveMoney(golds[id - 1]);
+            refreshGoldLabel(golds[id - 1]);
             break;
 		case 2:
-            Gameinfo.m_gameinfo.SaveMoney(golds[mStollen - 1]);
-            refreshGoldLabel(golds[mStollen - 1]);
+            Gameinfo.m_gameinfo.SaveMoney(golds[id - 1]);
+            refreshGoldLabel(golds[id - 1]);
             break;
 		case 3:
-            Gameinfo.m_gameinfo.SaveMoney(golds[mStollen - 1]);
-            refreshGoldLabel(golds[mStollen - 1]);
+            Gameinfo.m_gameinfo.SaveMoney(golds[id - 1]);
+            refreshGoldLabel(golds[id - 1]);
             break;
 		case 4:
-            Gameinfo.m_gameinfo.SaveMoney(golds[mStollen - 1]);
-            refreshGoldLabel(golds[mStollen - 1]);
+            Gameinfo.m_gameinfo.SaveMoney(golds[id - 1]);
+            refreshGoldLabel(golds[id - 1]);
             break;
 		case 5:
-            Gameinfo.m_gameinfo.SaveMoney(golds[mStollen - 1]);
-            refreshGoldLabel(golds[mStollen - 1]);
+            Gameinfo.m_gameinfo.SaveMoney(golds[id - 1]);
+            refreshGoldLabel(golds[id - 1]);
             break;
 		case 6:
-            Gameinfo.m_gameinfo.SaveMoney(golds[mStollen - 1]);
-            refreshGoldLabel(golds[mStollen - 1]);
+            Gameinfo.m_gameinfo.SaveMoney(golds[id - 1]);
+            refreshGoldLabel(golds[id - 1]);
             break;
         case 7:
-            Gameinfo.m_gameinfo.SaveMoney(golds[mStollen - 1]);
-            refreshGoldLabel(golds[mStollen - 1]);
+            Gameinfo.m_gameinfo.SaveMoney(golds[id - 1]);
+            refreshGoldLabel(golds[id - 1]);
             break;
         case 8:
-            Gameinfo.m_gameinfo.SaveMoney(golds[mStollen - 1]);
-            refreshGoldLabel(golds[mStollen - 1]);
+            Gameinfo.m_gameinfo.SaveMoney(golds[id - 1]);
+            refreshGoldLabel(golds[id - 1]);
             break;
         case 9:
-            Gameinfo.m_gameinfo.SaveMoney(golds[mStollen - 1]);
-            refreshGoldLabel(golds[mStollen - 1]);
+            Gameinfo.m_gameinfo.SaveMoney(golds[id - 1]);
+            refreshGoldLabel(golds[id - 1]);
             break;
         case 10:
-            Gameinfo.m_gameinfo.SaveMoney(golds[mStollen - 1]);
-            refreshGoldLabel(golds[mStollen - 1]);
+            Gameinfo.m_gameinfo.SaveMoney(golds[id - 1]);
+            refreshGoldLabel(golds[id - 1]);
             break;
         case 11:
             //道具加成
