@@ -72,8 +72,8 @@ public class UIBuyCoins : MonoBehaviour {
 	}
 	private void refreshGoldLabel(int num)
 	{
-		UILabel params_goldLabel=UIEvent.m_UIevent.UI_arr[2].transform.Find("Sprite_Gold/Label_GoldNum").GetComponent<UILabel>();
-		params_goldLabel.text=""+(Gameinfo.m_gameinfo.LoadMoney());
+		UILabel goldLabel=UIEvent.m_UIevent.UI_arr[2].transform.Find("Sprite_Gold/Label_GoldNum").GetComponent<UILabel>();
+		goldLabel.text=""+Gameinfo.m_gameinfo.LoadMoney();
 	}
 	public void button_carBuyCoins()
 	{
